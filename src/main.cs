@@ -1,6 +1,6 @@
 using BepInEx;
 using UnityEngine;
-using Harmony;
+using HarmonyLib;
 
 namespace nosmoke
 {
@@ -26,7 +26,7 @@ namespace nosmoke
         public static bool engage = true;
         public void Start()
         {
-            var harmony = HarmonyInstance.Create("com.Soltano.nosmoke.hack");
+            var harmony = new Harmony("com.Soltano.nosmoke.hack");
             // Applies every HarmonyPatch class in this assembly, including hook.
             harmony.PatchAll(System.Reflection.Assembly.GetExecutingAssembly());
         }
